@@ -74,7 +74,7 @@ namespace Galvilix.Model.Common
 			}
 		}
 		/// <summary>
-		/// A category is end level only by its own flag. A department always counts as end level.
+		/// A category is end level only by its own flag. A department on its own always counts as end level.
 		/// </summary>
 		public bool IsEndLevel
 		{
@@ -85,7 +85,7 @@ namespace Galvilix.Model.Common
 					return true;
 				}
 				
-				if(deptInfo!=null)
+				if(deptCategory==null && deptInfo!=null)
 				{
 					return true;
 				}

@@ -91,7 +91,7 @@ namespace Galvilix.Model.Common
 			}
 		}
 		/// <summary>
-		/// A category is end level only by its own flag. A gift always counts as end level.
+		/// A category is end level only by its own flag. A gift on its own always counts as end level.
 		/// </summary>
 		public bool IsEndLevel
 		{
@@ -102,7 +102,7 @@ namespace Galvilix.Model.Common
 					return true;
 				}
 				
-				if(giftInfo!=null)
+				if(giftCategory==null && giftInfo!=null)
 				{
 					return true;
 				}

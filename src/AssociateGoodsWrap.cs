@@ -91,7 +91,7 @@ namespace Galvilix.Model.Common
 			}
 		}
 		/// <summary>
-		/// A category counts as end level only when its own flag says so. A plain goods item always
+		/// A category counts as end level only when its own flag says so. A goods item on its own always
 		/// counts as end level.
 		/// </summary>
 		public bool IsEndLevel
@@ -103,7 +103,7 @@ namespace Galvilix.Model.Common
 					return true;
 				}
 				
-				if(goodsInfo!=null)
+				if(goodsCategory==null && goodsInfo!=null)
 				{
 					return true;
 				}

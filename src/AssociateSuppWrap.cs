@@ -70,7 +70,7 @@ namespace Galvilix.Model.Common
             }
         }
         /// <summary>
-        /// A supplier always counts as end level. A category counts only when its own flag is set.
+        /// A supplier on its own always counts as end level. A category counts only when its own flag is set.
         /// </summary>
         public bool IsEndLevel
         {
@@ -78,7 +78,7 @@ namespace Galvilix.Model.Common
             {
                 if (suppCategory != null && suppCategory.IsEndLevel)
                 { return true; }
-                if (suppInfo != null)
+                if (suppCategory == null && suppInfo != null)
                 { return true; }
                 return false;
             }

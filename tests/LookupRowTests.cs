@@ -28,8 +28,8 @@ namespace Galvilix.Model.Common.Tests
 				new object[] { goods.Code, goods.Name, goods.GoodsNo, goods.IsCategory, goods.IsEndLevel });
 
 			var both = new AssociateGoodsWrap { GoodsCategory = Category(false), GoodsInfo = goods.GoodsInfo };
-			Assert.Equal(new object[] { "01", "Food", "", true },
-				new object[] { both.Code, both.Name, both.GoodsNo, both.IsCategory });
+			Assert.Equal(new object[] { "01", "Food", "", true, false },
+				new object[] { both.Code, both.Name, both.GoodsNo, both.IsCategory, both.IsEndLevel });
 
 			var empty = new AssociateGoodsWrap();
 			Assert.Throws<NullReferenceException>(() => empty.Code);
@@ -49,8 +49,8 @@ namespace Galvilix.Model.Common.Tests
 				new object[] { gift.Code, gift.Name, gift.GiftNo, gift.IsCategory, gift.IsEndLevel });
 
 			var both = new AssociateGiftWrap { GiftCategory = Category(false), GiftInfo = gift.GiftInfo };
-			Assert.Equal(new object[] { "01", "Food", "", true },
-				new object[] { both.Code, both.Name, both.GiftNo, both.IsCategory });
+			Assert.Equal(new object[] { "01", "Food", "", true, false },
+				new object[] { both.Code, both.Name, both.GiftNo, both.IsCategory, both.IsEndLevel });
 
 			var empty = new AssociateGiftWrap();
 			Assert.Throws<NullReferenceException>(() => empty.Code);
@@ -70,8 +70,8 @@ namespace Galvilix.Model.Common.Tests
 				new object[] { dept.Code, dept.Name, dept.IsCategory, dept.IsEndLevel });
 
 			var both = new AssociateDeptWrap { DeptCategory = Category(false), DeptInfo = dept.DeptInfo };
-			Assert.Equal(new object[] { "01", "Food", true },
-				new object[] { both.Code, both.Name, both.IsCategory });
+			Assert.Equal(new object[] { "01", "Food", true, false },
+				new object[] { both.Code, both.Name, both.IsCategory, both.IsEndLevel });
 
 			var empty = new AssociateDeptWrap();
 			Assert.Throws<NullReferenceException>(() => empty.Code);
@@ -91,8 +91,8 @@ namespace Galvilix.Model.Common.Tests
 				new object[] { supp.Code, supp.Name, supp.Symbol, supp.IsCategory, supp.IsEndLevel });
 
 			var both = new AssociateSuppWrap { SuppCategory = Category(false), SuppInfo = supp.SuppInfo };
-			Assert.Equal(new object[] { "01", "Food", "", true },
-				new object[] { both.Code, both.Name, both.Symbol, both.IsCategory });
+			Assert.Equal(new object[] { "01", "Food", "", true, false },
+				new object[] { both.Code, both.Name, both.Symbol, both.IsCategory, both.IsEndLevel });
 
 			var empty = new AssociateSuppWrap();
 			Assert.Throws<NullReferenceException>(() => empty.Code);

@@ -29,6 +29,7 @@ namespace Galvilix.Model.Common.Tests
 			format.TypeString = "daily";
 			Assert.Equal("daily", format.TypeString);
 			Assert.Equal("type3", format.ParentTypeString);
+			Assert.Null(new R.FormatMaster().TypeString);
 
 			format.FileTypeAlias = 4;
 			format.DevisionModeAlias = 2;

@@ -208,10 +208,10 @@ namespace Galvilix.Model.Common
 		{
 			get
 			{
-				// This falls back to formatCode when no type string is set. It throws if
-				// formatCode is also null.
+				// This falls back to formatCode when no type string is set, null if that is
+				// unset too.
 				if (string.IsNullOrEmpty(typeString))
-					return formatCode.ToString();
+					return formatCode;
 				else
                     return typeString;
 			}

@@ -154,11 +154,11 @@ namespace Galvilix.Model.Common
                 // returned.
                 if (!string.IsNullOrEmpty(listData))
                 {
-                    string[] array = listData.Split(',');
+                    string[] pairs = listData.Split(',');
 
-                    for (int i = 0; i < array.Length; i++)
+                    for (int i = 0; i < pairs.Length; i++)
                     {
-                        string[] valueCode = array[i].Split('|');
+                        string[] valueCode = pairs[i].Split('|');
                         // An entry with no '|' has no value part, so it is skipped.
                         if (valueCode.Length > 1)
                         {

@@ -110,6 +110,7 @@ namespace Galvilix.Model.Common
 				{
 					return fieldName;
 				}
+				else
 				{
 					return displayName;
 				}
